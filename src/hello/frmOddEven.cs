@@ -1,0 +1,32 @@
+using System.Windows.Forms;
+using Microsoft.VisualBasic;
+using Microsoft.VisualBasic.CompilerServices;
+
+namespace hello
+{
+    public partial class frmOddEven : Form
+    {
+        public frmOddEven()
+        {
+            InitializeComponent();
+        }
+
+        public void CmdBut1_Click(object sender, System.EventArgs e)
+        {
+            // Text is never reset, so every click appends 1 to 20 again.
+            for (int i = 1, loopTo = 20; i <= loopTo; i++)
+            {
+                // Each number goes on its own line under the header text.
+                if (i % 2 == 0)
+                    LblEven.Text = LblEven.Text + Constants.vbCrLf + Conversions.ToString(i);
+                else
+                {
+                    LblOdd.Text = LblOdd.Text + Constants.vbCrLf + Conversions.ToString(i);
+                }
+            }
+
+            LblEven.Visible = true;
+            LblOdd.Visible = true;
+        }
+    }
+}
