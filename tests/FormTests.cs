@@ -18,7 +18,7 @@ public class FormTests
         Assert.Equal(Color.Black, form.Lblstat.ForeColor);
         Assert.Equal("", form.Txt1.Text);
 
-        // A third wrong try ends the process, so it stops at the last chance.
+        // The click after the last chance is used ends the process, so no test makes a third wrong try.
         foreach (string chances in new[] { "2", "1" })
         {
             form.Txt1.Text = "vb5";
@@ -27,15 +27,24 @@ public class FormTests
             Assert.Equal(Color.Red, form.Lblstat.ForeColor);
             Assert.Equal("You have " + chances + "chances left", form.LblChanceLeft.Text);
         }
+
+        // The last chance is a try of its own, against the account in the settings.
+        MySettings.Default["Password"] = "vb7";
+        form.Txt1.Text = "vb7";
+        form.CmdBut1_Click(form.CmdBut1, EventArgs.Empty);
+        Assert.Equal("Signin successful", form.Lblstat.Text);
     }
 
     [Fact]
-    public void CircleArea()
+    public void CircleAreaCountsTextAsZero()
     {
         var form = new frmCircle();
         form.TxtRadius.Text = "2";
         form.CmdBut1_Click(form.CmdBut1, EventArgs.Empty);
         Assert.Equal("12.56", form.LblResult.Text);
+        form.TxtRadius.Text = "";
+        form.CmdBut1_Click(form.CmdBut1, EventArgs.Empty);
+        Assert.Equal("0", form.LblResult.Text);
     }
 
     [Fact]
@@ -66,6 +75,7 @@ public class FormTests
     public void OddEvenListsOneToTwenty()
     {
         var form = new frmOddEven();
+        form.CmdBut1_Click(form.CmdBut1, EventArgs.Empty);
         form.CmdBut1_Click(form.CmdBut1, EventArgs.Empty);
         Assert.Equal("Odd no\r\n1\r\n3\r\n5\r\n7\r\n9\r\n11\r\n13\r\n15\r\n17\r\n19", form.LblOdd.Text);
         Assert.Equal("Even no\r\n2\r\n4\r\n6\r\n8\r\n10\r\n12\r\n14\r\n16\r\n18\r\n20", form.LblEven.Text);

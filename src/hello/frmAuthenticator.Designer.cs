@@ -47,11 +47,11 @@ namespace hello
     [MethodImpl(MethodImplOptions.NoInlining | MethodImplOptions.NoOptimization)]
     public void CmdBut1_Click(object sender, EventArgs e)
     {
-      if (i == 1)
+      if (i == 0)
       {
         ProjectData.EndApp();
       }
-      else if (Operators.CompareString(Txt1.Text, "vb6", false) == 0 & Operators.CompareString(TxtId.Text, "admin", false) == 0)
+      else if (Operators.CompareString(Txt1.Text, My.MySettings.Default.Password, false) == 0 & Operators.CompareString(TxtId.Text, My.MySettings.Default.Id, false) == 0)
       {
         Lblstat.Text = "Signin successful";
         Txt1.Text = "";

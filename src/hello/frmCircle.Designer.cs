@@ -20,7 +20,7 @@ namespace hello
 
         public void CmdBut1_Click(object sender, System.EventArgs e)
         {
-            LblResult.Text = Microsoft.VisualBasic.CompilerServices.Conversions.ToString(3.14d * Microsoft.VisualBasic.Conversion.Val(System.Math.Pow(Microsoft.VisualBasic.CompilerServices.Conversions.ToDouble(TxtRadius.Text), 2d)));
+            LblResult.Text = Microsoft.VisualBasic.CompilerServices.Conversions.ToString(3.14d * Microsoft.VisualBasic.Conversion.Val(System.Math.Pow(Microsoft.VisualBasic.Conversion.Val(TxtRadius.Text), 2d)));
             LblResult.Visible = true;
         }
 

@@ -13,7 +13,9 @@ namespace hello
 
         public void CmdBut1_Click(object sender, System.EventArgs e)
         {
-            // Text is never reset, so every click appends 1 to 20 again.
+            // Start each click from the header text.
+            LblOdd.Text = "Odd no";
+            LblEven.Text = "Even no";
             for (int i = 1, loopTo = 20; i <= loopTo; i++)
             {
                 // Each number goes on its own line under the header text.

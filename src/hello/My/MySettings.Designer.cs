@@ -42,5 +42,27 @@ namespace hello.My
 		}
 
 		private static MySettings defaultInstance = ((MySettings)(global::System.Configuration.ApplicationSettingsBase.Synchronized(new MySettings())));
+
+		[global::System.Configuration.ApplicationScopedSetting()]
+		[global::System.Diagnostics.DebuggerNonUserCode()]
+		[global::System.Configuration.DefaultSettingValue("admin")]
+		public string Id
+		{
+			get
+			{
+				return ((string)(this["Id"]));
+			}
+		}
+
+		[global::System.Configuration.ApplicationScopedSetting()]
+		[global::System.Diagnostics.DebuggerNonUserCode()]
+		[global::System.Configuration.DefaultSettingValue("vb6")]
+		public string Password
+		{
+			get
+			{
+				return ((string)(this["Password"]));
+			}
+		}
 	}
 }
