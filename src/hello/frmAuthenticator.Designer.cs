@@ -36,18 +36,18 @@ namespace hello
     [DebuggerBrowsable(DebuggerBrowsableState.Never)]
     [AccessedThroughProperty("TxtId")]
     private TextBox _TxtId;
-    private int i;
+    private int chancesLeft;
 
     public frmAuthenticator()
     {
-      this.i = 3;
+      this.chancesLeft = 3;
       this.InitializeComponent();
     }
 
     [MethodImpl(MethodImplOptions.NoInlining | MethodImplOptions.NoOptimization)]
     public void CmdBut1_Click(object sender, EventArgs e)
     {
-      if (i == 0)
+      if (chancesLeft == 0)
       {
         ProjectData.EndApp();
       }
@@ -59,10 +59,10 @@ namespace hello
       }
       else
       {
-        i = checked (i - 1);
+        chancesLeft = checked (chancesLeft - 1);
         Lblstat.ForeColor = Color.Red;
         Lblstat.Text = "Signin unsuccessful";
-        LblChanceLeft.Text = "You have " + Conversions.ToString(i) + "chances left";
+        LblChanceLeft.Text = "You have " + Conversions.ToString(chancesLeft) + "chances left";
         LblChanceLeft.Visible = true;
         Txt1.Text = "";
       }
