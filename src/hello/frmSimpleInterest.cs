@@ -15,9 +15,9 @@ namespace hello {
         public void CmdBut1_Click(object sender, EventArgs e) {
             // Rate is a percentage: P 1000, R 5, T 2 gives 100 interest, amount 1100. Val turns
             // text that isn't a number into 0.
-            float Principal = (float)(Conversion.Val(TxtP.Text) * Conversion.Val(TxtR.Text) * Conversion.Val(TxtT.Text) / 100d);
-            float Amount = (float)(Conversion.Val(TxtP.Text) + Principal);
-            LblResult.Text = "The SI will be " + Conversions.ToString(Principal) + "\r\nand AMount will be" + Conversions.ToString(Amount);
+            float Interest = (float)(Conversion.Val(TxtP.Text) * Conversion.Val(TxtR.Text) * Conversion.Val(TxtT.Text) / 100d);
+            float Amount = (float)(Conversion.Val(TxtP.Text) + Interest);
+            LblResult.Text = "The SI will be " + Conversions.ToString(Interest) + "\r\nand AMount will be" + Conversions.ToString(Amount);
             // The label starts hidden and only appears after the first calculation.
             LblResult.Visible = true;
         }
