@@ -175,14 +175,12 @@ namespace hello
       set
       {
         EventHandler eventHandler = new EventHandler(CmdBut1_Click);
-        Button cmdBut1 = _CmdBut1;
-        if (cmdBut1 != null)
-          cmdBut1.Click -= eventHandler;
+        if (_CmdBut1 != null)
+          _CmdBut1.Click -= eventHandler;
         _CmdBut1 = value;
-        Button cmdBut2 = _CmdBut1;
-        if (cmdBut2 == null)
+        if (_CmdBut1 == null)
           return;
-        cmdBut2.Click += eventHandler;
+        _CmdBut1.Click += eventHandler;
       }
     }
 

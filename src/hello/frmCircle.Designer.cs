@@ -111,15 +111,12 @@ namespace hello
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
             set
             {
-                System.EventHandler value_CmdBut1_Click;
-                value_CmdBut1_Click = CmdBut1_Click;
-                var withEvents_CmdBut1 = _CmdBut1;
-                if (withEvents_CmdBut1 != null)
-                    withEvents_CmdBut1.Click -= value_CmdBut1_Click;
+                System.EventHandler value_CmdBut1_Click = CmdBut1_Click;
+                if (_CmdBut1 != null)
+                    _CmdBut1.Click -= value_CmdBut1_Click;
                 _CmdBut1 = value;
-                withEvents_CmdBut1 = _CmdBut1;
-                if (withEvents_CmdBut1 != null)
-                    withEvents_CmdBut1.Click += value_CmdBut1_Click;
+                if (_CmdBut1 != null)
+                    _CmdBut1.Click += value_CmdBut1_Click;
             }
         }
 

@@ -174,14 +174,12 @@
               set
               {
                   EventHandler eventHandler = new EventHandler(this.CmdBut1_Click);
-                  Button cmdBut1 = this._CmdBut1;
-                  if (cmdBut1 != null)
-                      cmdBut1.Click -= eventHandler;
+                  if (this._CmdBut1 != null)
+                      this._CmdBut1.Click -= eventHandler;
                   this._CmdBut1 = value;
-                  cmdBut1 = this._CmdBut1;
-                  if (cmdBut1 == null)
+                  if (this._CmdBut1 == null)
                       return;
-                  cmdBut1.Click += eventHandler;
+                  this._CmdBut1.Click += eventHandler;
               }
           }
 
