@@ -131,16 +131,16 @@ namespace hello
             [MethodImpl(MethodImplOptions.Synchronized)]
             set
             {
-                EventHandler _cmdImmediate_Click = new EventHandler(CmdBut1_Click);
+                EventHandler handler = new EventHandler(CmdBut1_Click);
                 if (_CmdBut1 != null)
                 {
-                    _CmdBut1.Click -= _cmdImmediate_Click;
+                    _CmdBut1.Click -= handler;
                 }
 
                 _CmdBut1 = value;
                 if (_CmdBut1 != null)
                 {
-                    _CmdBut1.Click += _cmdImmediate_Click;
+                    _CmdBut1.Click += handler;
                 }
             }
         }
