@@ -17,7 +17,7 @@ namespace hello
         {
             // Val reads the leading number and gives 0 for non-numeric text; radius 2, height 5
             // gives 62.8.
-            LblResult.Text = Conversions.ToString(3.14d * Conversion.Val((object)Math.Pow(Conversion.Val(TxtRadius.Text), 2d)) * Conversion.Val(TxtHeight.Text));
+            LblResult.Text = Conversions.ToString(3.14d * Conversion.Val(Math.Pow(Conversion.Val(TxtRadius.Text), 2d)) * Conversion.Val(TxtHeight.Text));
             // The designer starts this label hidden.
             LblResult.Visible = true;
         }

@@ -16,7 +16,7 @@ namespace hello
             // Start each click from the header text.
             LblOdd.Text = "Odd no";
             LblEven.Text = "Even no";
-            for (int i = 1, loopTo = 20; i <= loopTo; i++)
+            for (int i = 1; i <= 20; i++)
             {
                 // Each number goes on its own line under the header text.
                 if (i % 2 == 0)
